@@ -17,9 +17,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -32,9 +30,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sValue = "";
-
-				return sValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -71,9 +67,7 @@ namespace comodco_
 		{
 			try
 			{
-				IGlobalVariable oGlobalVariable = null;
-
-				return oGlobalVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -87,8 +81,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -101,9 +94,7 @@ namespace comodco_
 		{
 			try
 			{
-				long lInstances = 1;
-
-				return lInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -116,8 +107,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -130,8 +120,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -144,8 +133,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -194,9 +182,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sDisplayURL = "";
-
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -221,9 +207,7 @@ namespace comodco_
 		{
 			try
 			{
-				object oContextValue = true;
-
-				return oContextValue;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -241,8 +225,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -254,8 +237,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -267,8 +249,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -280,8 +261,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -413,9 +393,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -428,9 +406,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -443,9 +419,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oControl = null;
-
-				return oControl;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -458,9 +432,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sValue = "";
-
-				return sValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -473,9 +445,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sValue = "";
-
-				return sValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -488,9 +458,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sValue = "";
-
-				return sValue;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -503,9 +471,7 @@ namespace comodco_
 		{
 			try
 			{
-				long lInstances = 1;
-
-				return lInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -518,9 +484,7 @@ namespace comodco_
 		{
 			try
 			{
-				long lInstances = 1;
-
-				return lInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -533,9 +497,7 @@ namespace comodco_
 		{
 			try
 			{
-				long lInstances = 1;
-
-				return lInstances;
+				return 1;
 			}
 			catch (Exception ex)
 			{
@@ -584,9 +546,7 @@ namespace comodco_
 		{
 			try
 			{
-				IGlobalVariable oGlobalVariable = null;
-
-				return oGlobalVariable;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -600,8 +560,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -615,8 +574,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -630,8 +588,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -645,8 +602,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -660,8 +616,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -675,8 +630,7 @@ namespace comodco_
 			sTargetURL = "";
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -737,8 +691,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -751,8 +704,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -765,8 +717,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -780,8 +731,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -794,8 +744,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -808,8 +757,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -822,8 +770,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -837,8 +784,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -851,8 +797,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -865,8 +810,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -879,8 +823,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-				return bResult;
+				return true;
 			}
 			catch (Exception exx)
 			{
@@ -893,9 +836,7 @@ namespace comodco_
 		{
 			try
 			{
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -908,9 +849,7 @@ namespace comodco_
 		{
 			try
 			{
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (Exception ex)
 			{
@@ -923,9 +862,7 @@ namespace comodco_
 		{
 			try
 			{
-				object oContextValue = null;
-
-				return oContextValue;
+				return null;
 			}
 			catch (Exception exx)
 			{
@@ -1046,9 +983,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sDisplayURL = "";
-
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -1061,9 +996,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sDisplayURL = "";
-
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception ex)
 			{
@@ -1076,9 +1009,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sDisplayURL = "";
-
-				return sDisplayURL;
+				return "";
 			}
 			catch (Exception exx)
 			{
@@ -1091,9 +1022,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1106,9 +1035,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-
-				return bResult;
+				return true;
 			}
 			catch (Exception ex)
 			{
@@ -1121,9 +1048,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bResult = true;
-
-				return bResult;
+				return true;
 			}
 			catch (Exception exx)
 			{

@@ -12,9 +12,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oIControl;			
-				oIControl = null;
-				return(oIControl);			
+				return(null);			
 			}
 			catch(Exception ex)
 			{	
@@ -26,8 +24,7 @@ namespace comodco_
 		{
 			try
 			{
-				string strValue="";
-				return strValue;				
+				return "";				
 			}
 			catch(Exception ex)
 			{	
@@ -62,9 +59,7 @@ namespace comodco_
 		{
 			try
 			{
-				IGlobalVariable oIGlobalVariable;			
-				oIGlobalVariable = null;
-				return(oIGlobalVariable);			
+				return(null);			
 			}
 			catch(Exception ex)
 			{	
@@ -77,9 +72,7 @@ namespace comodco_
 			sTargetURL="";
 			try
 			{
-				bool bServiceResult;
-				bServiceResult=true;
-				return bServiceResult;			
+				return true;			
 			}
 			catch(Exception ex)
 			{	
@@ -91,8 +84,7 @@ namespace comodco_
 		{
 			try
 			{
-				Int64 nInstances =1;								
-				return(nInstances);			
+				return(1);			
 			}
 			catch(Exception ex)
 			{	
@@ -174,8 +166,7 @@ namespace comodco_
 		{
 			try
 			{
-				String strValue="";
-				return strValue;
+				return "";
 			}
 			catch(Exception ex)
 			{	
@@ -383,9 +374,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oIControl;			
-				oIControl = null;
-				return(oIControl);			
+				return(null);			
 			}
 			catch(Exception ex)
 			{	
@@ -398,9 +387,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oIControl;			
-				oIControl = null;
-				return(oIControl);			
+				return(null);			
 			}
 			catch(Exception ex)
 			{	
@@ -413,9 +400,7 @@ namespace comodco_
 		{
 			try
 			{
-				IControl oIControl;			
-				oIControl = null;
-				return(oIControl);			
+				return(null);			
 			}
 			catch(Exception ex)
 			{	
@@ -428,8 +413,7 @@ namespace comodco_
 		{
 			try
 			{
-				string strValue="";
-				return strValue;				
+				return "";				
 			}
 			catch(Exception ex)
 			{	
@@ -443,8 +427,7 @@ namespace comodco_
 		{
 			try
 			{
-				string strValue="";
-				return strValue;				
+				return "";				
 			}
 			catch(Exception ex)
 			{	
@@ -458,8 +441,7 @@ namespace comodco_
 		{
 			try
 			{
-				string strValue="";
-				return strValue;				
+				return "";				
 			}
 			catch(Exception ex)
 			{	
@@ -473,8 +455,7 @@ namespace comodco_
 		{
 			try
 			{
-				Int64 nInstances =1;								
-				return(nInstances);			
+				return(1);			
 			}
 			catch(Exception ex)
 			{	
@@ -487,8 +468,7 @@ namespace comodco_
 		{
 			try
 			{
-				Int64 nInstances =1;								
-				return(nInstances);			
+				return(1);			
 			}
 			catch(Exception ex)
 			{	
@@ -501,8 +481,7 @@ namespace comodco_
 		{
 			try
 			{
-				Int64 nInstances =1;								
-				return(nInstances);			
+				return(1);			
 			}
 			catch(Exception ex)
 			{	
@@ -554,9 +533,7 @@ namespace comodco_
 		{
 			try
 			{
-				IGlobalVariable oIGlobalVariable;			
-				oIGlobalVariable = null;
-				return(oIGlobalVariable);			
+				return(null);			
 			}
 			catch(Exception ex)
 			{	
@@ -570,9 +547,7 @@ namespace comodco_
 			sTargetURL="";
 			try
 			{
-				bool bServiceResult;
-				bServiceResult=true;
-				return bServiceResult;			
+				return true;			
 			}
 			catch(Exception ex)
 			{	
@@ -588,9 +563,7 @@ namespace comodco_
 			sTargetURL="";
 			try
 			{
-				bool bServiceResult;
-				bServiceResult=true;
-				return bServiceResult;			
+				return true;			
 			}
 			catch(Exception ex)
 			{	
@@ -605,9 +578,7 @@ namespace comodco_
 			sTargetURL="";
 			try
 			{
-				bool bServiceResult;
-				bServiceResult=true;
-				return bServiceResult;			
+				return true;			
 			}
 			catch(Exception ex)
 			{	
@@ -655,9 +626,7 @@ namespace comodco_
 			sTargetURL="";
 			try
 			{
-				bool bServiceResult;
-				bServiceResult=true;
-				return bServiceResult;			
+				return true;			
 			}
 			catch(Exception ex1)
 			{	
@@ -861,8 +830,7 @@ namespace comodco_
 		{
 			try
 			{
-				Object value=null;		
-				return value;						
+				return null;						
 			}
 			catch(Exception ex)
 			{	
@@ -876,8 +844,7 @@ namespace comodco_
 		{
 			try
 			{
-				Object value=null;		
-				return value;						
+				return null;						
 			}
 			catch(Exception ex)
 			{	
@@ -890,8 +857,7 @@ namespace comodco_
 		{
 			try
 			{
-				Object value=null;		
-				return value;						
+				return null;						
 			}
 			catch(Exception ex1)
 			{	
@@ -1014,9 +980,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sRetXML;
-				sRetXML = "";
-				return sRetXML;
+				return "";
 			}
 			catch(Exception ex)
 			{	
@@ -1029,9 +993,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sRetXML;
-				sRetXML = "";
-				return sRetXML;
+				return "";
 			}
 			catch(Exception ex)
 			{	
@@ -1044,9 +1006,7 @@ namespace comodco_
 		{
 			try
 			{
-				string sRetXML;
-				sRetXML = "";
-				return sRetXML;
+				return "";
 			}
 			catch(Exception ex1)
 			{	
@@ -1059,8 +1019,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bServiceResult = true;
-				return bServiceResult;	
+				return true;	
 			}
 			catch(Exception ex)
 			{	
@@ -1073,8 +1032,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bServiceResult = true;
-				return bServiceResult;	
+				return true;	
 			}
 			catch(Exception ex)
 			{	
@@ -1087,8 +1045,7 @@ namespace comodco_
 		{
 			try
 			{
-				bool bServiceResult = true;
-				return bServiceResult;	
+				return true;	
 			}
 			catch(Exception ex1)
 			{	

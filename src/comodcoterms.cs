@@ -16,8 +16,7 @@ namespace comodco_
         {
             try
             {
-                IControl ICntrl = null;
-                return ICntrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -30,8 +29,7 @@ namespace comodco_
         {
             try
             {
-                string sColHeader = "";
-                return sColHeader;
+                return "";
             }
             catch (Exception ex)
             {
@@ -69,8 +67,7 @@ namespace comodco_
         {
             try
             {
-                IGlobalVariable IGlobalVariable1 = null;
-                return IGlobalVariable1;
+                return null;
             }
             catch (Exception ex)
             {
@@ -214,8 +211,7 @@ namespace comodco_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -465,8 +461,7 @@ namespace comodco_
         {
             try
             {
-                IControl ICntrl = null;
-                return ICntrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -480,9 +475,7 @@ namespace comodco_
         {
             try
             {
-                IControl ICntrl = null;
-
-                return ICntrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -496,8 +489,7 @@ namespace comodco_
         {
             try
             {
-                IControl ICntrl = null;
-                return ICntrl;
+                return null;
             }
             catch (Exception ex)
             {
@@ -514,8 +506,7 @@ namespace comodco_
         {
             try
             {
-                string sColHeader = "";
-                return sColHeader;
+                return "";
             }
             catch (Exception ex)
             {
@@ -543,8 +534,7 @@ namespace comodco_
         {
             try
             {
-                string sstring = "";
-                return sstring;
+                return "";
             }
             catch (Exception ex)
             {
@@ -652,8 +642,7 @@ namespace comodco_
         {
             try
             {
-                IGlobalVariable IGlobalVariable1 = null;
-                return IGlobalVariable1;
+                return null;
             }
             catch (Exception ex)
             {
@@ -997,9 +986,7 @@ namespace comodco_
         {
             try
             {
-                object oObject = null;
-
-                return oObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1013,8 +1000,7 @@ namespace comodco_
         {
             try
             {
-                object oObject = null;
-                return oObject;
+                return null;
             }
             catch (Exception ex)
             {
@@ -1028,8 +1014,7 @@ namespace comodco_
         {
             try
             {
-                object oObject = null;
-                return oObject;
+                return null;
             }
             catch (Exception exx)
             {
@@ -1174,8 +1159,7 @@ namespace comodco_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1189,8 +1173,7 @@ namespace comodco_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception ex)
             {
@@ -1204,8 +1187,7 @@ namespace comodco_
         {
             try
             {
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception exx)
             {
